@@ -1,0 +1,36 @@
+using QUABETO.ComLib.DAOUtils;
+
+namespace SYS.Model
+{
+    /// <summary>
+    /// Lớp SEARCHCONDITION của bảng : "MENUSGROUP"
+    /// </summary>
+    public class MENUSGROUPSEARCHCONDITION : MENUSGROUP
+    {
+        public MENUSGROUPSEARCHCONDITION()
+        {
+            // Every ID field and PORTAL_ID use -1 as "match all".
+            ID = -1;
+            MENU_ID = -1;
+            GROUP_ID = -1;
+            PORTAL_ID = -1;
+            OPERATOR = " AND ";
+            SEARCH_TYPE = " = ";
+        }
+        public string OPERATOR { get; set; }
+
+        public string SEARCH_TYPE { get; set; }
+        public string ORDER_BY { get; set; }
+        public string ORDER_TYPE { get; set; }
+        /// <summary>
+        /// Comma-separated ID lists for IN filters.
+        /// </summary>
+        public string GROUP_ID_IN { get; set; }
+        public string MENU_ID_IN { get; set; }
+
+        /// <summary>
+        /// Overrides the base "MENUSGROUP" name.
+        /// </summary>
+        public override string ToString() { return "MENUSGROUPSEARCHCONDITION"; }
+    }
+}
