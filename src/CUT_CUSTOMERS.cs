@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using TN.ComLib;
+using QUABETO.ComLib;
 using System.Linq;
 using System.Reflection;
 
