@@ -219,8 +219,7 @@ namespace SYS.Model
         /// </summary>
         public CUSTOMERSLEAD ToCustomerLead()
         {
-            // SOCIAL_NETWORK1 to SOCIAL_NETWORK3 and ID are not in this list, so the lead leaves
-            // them unset.
+            // ID is not in this list, so the lead leaves it unset.
             return new CUSTOMERSLEAD()
             {
                 CUSID = this.CUSID,
@@ -303,6 +302,9 @@ namespace SYS.Model
                 CHARACTER = this.CHARACTER,
                 NEED = this.NEED,
                 RELATIONSHIPS = this.RELATIONSHIPS,
+                SOCIAL_NETWORK1 = this.SOCIAL_NETWORK1,
+                SOCIAL_NETWORK2 = this.SOCIAL_NETWORK2,
+                SOCIAL_NETWORK3 = this.SOCIAL_NETWORK3,
                 CUSTOMTER_CODE = this.CUSTOMTER_CODE,
                 CUSTOMER_CARE_DATE = this.CUSTOMER_CARE_DATE,
                 PERSON_IN_CHARGE_NAME_NOSIGN = this.PERSON_IN_CHARGE_NAME_NOSIGN,

@@ -54,7 +54,7 @@ namespace SYS.Model.Tests
         [Fact]
         public void ToCustomerLead_AndToCustomer_CarryTheListedFields()
         {
-            var customer = new CUSTOMERS { CUSID = "KH01", CUSNAME = "An", DEBT_LIMIT = 2.5m, PROVINCE = 79 };
+            var customer = new CUSTOMERS { CUSID = "KH01", CUSNAME = "An", DEBT_LIMIT = 2.5m, PROVINCE = 79, SOCIAL_NETWORK2 = "zalo/an" };
 
             CUSTOMERSLEAD lead = customer.ToCustomerLead();
             Assert.Equal("CUSTOMERSLEAD", lead.ToString());
@@ -62,12 +62,14 @@ namespace SYS.Model.Tests
             Assert.Equal("An", lead.CUSNAME);
             Assert.Equal(2.5m, lead.DEBT_LIMIT);
             Assert.Equal(79, lead.PROVINCE);
+            Assert.Equal("zalo/an", lead.SOCIAL_NETWORK2);
 
             CUSTOMERS back = lead.ToCustomer();
             Assert.Equal(typeof(CUSTOMERS), back.GetType());
             Assert.Equal("An", back.CUSNAME);
             Assert.Equal(2.5m, back.DEBT_LIMIT);
             Assert.Equal(79, back.PROVINCE);
+            Assert.Equal("zalo/an", back.SOCIAL_NETWORK2);
         }
 
         [Fact]
