@@ -9,11 +9,11 @@ namespace SYS.Model
     {
         public MODULESGROUPSEARCHCONDITION()
         {
-            // PORTAL_ID is inherited from MODULESGROUP but is not reset here, so it stays 0 rather
-            // than -1.
+            // Every ID field and PORTAL_ID use -1 as "match all".
             ID = -1;
             MODULE_ID = -1;
             GROUP_ID = -1;
+            PORTAL_ID = -1;
             OPERATOR = " AND ";
             SEARCH_TYPE = " = ";
         }

@@ -24,7 +24,7 @@ namespace SYS.Model.Tests
         }
 
         [Fact]
-        public void CommonConditionBasedCondition_StartsPaddedWithNoFilters()
+        public void Conditions_StartPaddedWithNoFilters()
         {
             var condition = new CUSTOMERSSEARCHCONDITION();
             Assert.Equal(" AND ", condition.OPERATOR);
@@ -33,6 +33,10 @@ namespace SYS.Model.Tests
             Assert.Equal(-1, condition.PROVINCE);
             Assert.Equal(-1m, condition.AMOUNT);
             Assert.Null(condition.CUSNAME);
+
+            var modules = new MODULESGROUPSEARCHCONDITION();
+            Assert.Equal(-1, modules.MODULE_ID);
+            Assert.Equal(-1, modules.PORTAL_ID);
         }
 
         [Fact]
