@@ -26,9 +26,9 @@ namespace SYS.Model
         {
             // Reflects on the runtime type, so the list includes properties inherited from
             // CUSTOMERS and any declared by a further subclass.
-            PropertyInfo[] tmp = this.GetType().GetProperties();
-            if (tmp != null)
-                return tmp.Select(x => x.Name).ToList();          
+            PropertyInfo[] properties = this.GetType().GetProperties();
+            if (properties != null)
+                return properties.Select(x => x.Name).ToList();          
             return null;
         }
 
