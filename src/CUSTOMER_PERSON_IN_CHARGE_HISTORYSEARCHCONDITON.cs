@@ -11,7 +11,7 @@ namespace SYS.Model
         /// </summary>
         public CUSTOMER_PERSON_IN_CHARGE_HISTORYSEARCHCONDITON()
         {            
-           ID = decimal.MinusOne;
+           ID = -1;
         }
      
 

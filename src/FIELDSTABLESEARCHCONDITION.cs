@@ -13,7 +13,7 @@ namespace SYS.Model
         {
             // ID, PORTAL_ID, PUBLISH and TYPE_CODE start at -1 so an unset filter differs from 0.
             // TABLE_NAME and NAMESPACE start as null.
-            ID = decimal.MinusOne;
+            ID = -1;
             PORTAL_ID = -1;
             PUBLISH = -1;
             TYPE_CODE = -1;

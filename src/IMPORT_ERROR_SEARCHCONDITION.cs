@@ -11,7 +11,7 @@ namespace SYS.Model
         {
             // Only ID is set to -1. ERROR_ID and IMPORT_ID keep their inherited 0 default, so 0 is
             // what an unset value looks like for them.
-            ID = decimal.MinusOne;
+            ID = -1;
             // Stored unpadded, the same as in AREASSEARCHCONDITION.
             OPERATOR = "AND";
             SEARCH_TYPE = "=";

@@ -12,7 +12,7 @@ namespace SYS.Model
         {
             // ID, STATUS and PORTAL_ID start at -1. IMPORT_ID, TOTAL_ROWS, SUCCESS and FAILED keep
             // 0, so 0 is what an unset value looks like for those.
-            ID = decimal.MinusOne;
+            ID = -1;
             STATUS = -1;
             PORTAL_ID = -1;
             // Operator and search type are stored unpadded.

@@ -13,7 +13,7 @@ namespace SYS.Model
         {       
         // ID starts at -1 rather than 0, so a condition whose ID was never assigned can be told
         // apart from one asking for ID 0.
-        ID = decimal.MinusOne;
+        ID = -1;
                          // DICTRICT_ID, PROVINCE_ID and STATUS use the same -1 starting value as
                          // ID. The string filters stay null.
                          DICTRICT_ID = -1;

@@ -8,13 +8,13 @@ namespace SYS.Model
     public class CUSTOMERSLEADSEARCHCONDITION : CommonCondition
     {
         /// <summary>
-        /// Numeric filters start at -1, or decimal.MinusOne for ID and AMOUNT and
-        /// DISCOUNT_PERCENTAGE. This lets an unset filter be told apart from a real 0 amount or
-        /// discount. All string filters start as null.
+        /// Numeric filters, the decimal ID, AMOUNT and DISCOUNT_PERCENTAGE among them, start at -1.
+        /// This lets an unset filter be told apart from a real 0 amount or discount. All string
+        /// filters start as null.
         /// </summary>
         public CUSTOMERSLEADSEARCHCONDITION()
         {
-            ID = decimal.MinusOne;
+            ID = -1;
             STATUS = -1;
             // OPERATOR and SEARCH_TYPE start padded with spaces. This differs from
             // AREASSEARCHCONDITION, which uses unpadded "AND" and "=".

@@ -14,7 +14,7 @@ namespace SYS.Model
         {   
             // ID and SPEC_TYPE start at -1 so an unset filter differs from 0. The string filters
             // start as null.
-            ID = decimal.MinusOne;
+            ID = -1;
             SPEC_TYPE = -1;
         }
 
