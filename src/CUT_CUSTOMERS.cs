@@ -209,7 +209,7 @@ namespace SYS.Model
             // branch is not reached.
             if (properties != null)
             {
-                return (properties.Select(x => x.Name)).ToList();
+                return properties.Select(x => x.Name).ToList();
             }
             return null;
         }
